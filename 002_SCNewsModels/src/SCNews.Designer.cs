@@ -336,5 +336,163 @@ namespace SCNews.Models
 			}
 		}
 	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="C300335_zaldenor.Votes")]
+	public class Vote : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private long _id;
+		
+		private EntitySet<VoteAnswer> _VoteAnswers;
+		
+		public Vote()
+		{
+			this._VoteAnswers = new EntitySet<VoteAnswer>(new Action<VoteAnswer>(this.attach_VoteAnswers), new Action<VoteAnswer>(this.detach_VoteAnswers));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				if ((this._id != value))
+				{
+					this.SendPropertyChanging();
+					this._id = value;
+					this.SendPropertyChanged("id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Vote_VoteAnswer", Storage="_VoteAnswers", ThisKey="id", OtherKey="vote_id")]
+		public EntitySet<VoteAnswer> VoteAnswers
+		{
+			get
+			{
+				return this._VoteAnswers;
+			}
+			set
+			{
+				this._VoteAnswers.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_VoteAnswers(VoteAnswer entity)
+		{
+			this.SendPropertyChanging();
+			entity.Vote = this;
+		}
+		
+		private void detach_VoteAnswers(VoteAnswer entity)
+		{
+			this.SendPropertyChanging();
+			entity.Vote = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_Users")]
+	public class VoteUser : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private System.Guid _UserId;
+		
+		private EntitySet<VoteByUser> _VoteByUsers;
+		
+		public VoteUser()
+		{
+			this._VoteByUsers = new EntitySet<VoteByUser>(new Action<VoteByUser>(this.attach_VoteByUsers), new Action<VoteByUser>(this.detach_VoteByUsers));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserId", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid UserId
+		{
+			get
+			{
+				return this._UserId;
+			}
+			set
+			{
+				if ((this._UserId != value))
+				{
+					this.SendPropertyChanging();
+					this._UserId = value;
+					this.SendPropertyChanged("UserId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="VoteUser_VoteByUser", Storage="_VoteByUsers", ThisKey="UserId", OtherKey="user_id")]
+		public EntitySet<VoteByUser> VoteByUsers
+		{
+			get
+			{
+				return this._VoteByUsers;
+			}
+			set
+			{
+				this._VoteByUsers.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_VoteByUsers(VoteByUser entity)
+		{
+			this.SendPropertyChanging();
+			entity.VoteUser = this;
+		}
+		
+		private void detach_VoteByUsers(VoteByUser entity)
+		{
+			this.SendPropertyChanging();
+			entity.VoteUser = null;
+		}
+	}
 }
 #pragma warning restore 1591
