@@ -1,3 +1,5 @@
+#pragma warning disable 1591
+
 namespace SCNews.Models
 {
     [global::System.Data.Linq.Mapping.DatabaseAttribute(Name = "C300335_zaldenor_dev")]
